@@ -44,6 +44,11 @@ namespace DSStore.RemoteManager
             Channel.Copy(slideId, destDir);
         }
 
+        public void CopyWidthCleanup(int slideId, string destDir, bool delAfter)
+        {
+            Channel.CopyWidthCleanup(slideId, destDir, delAfter);
+        }
+
         public void Move(int slideId, string destDir)
         {
             Channel.Move(slideId, destDir);
@@ -57,6 +62,11 @@ namespace DSStore.RemoteManager
         public void Import(string dir)
         {
             Channel.Import(dir);
+        }
+
+        public void DeleteSlide(int slideId, bool delPermanently)
+        {
+            Channel.DeleteSlide(slideId, delPermanently);
         }
 
         public SlideShortInfo[] Clean()

@@ -3,12 +3,6 @@ using System.Windows.Forms;
 
 namespace DSStore.RemoteManager
 {
-    /// <summary>
-    /// Lets a page enable or disable the wizard's Back, Next and Cancel buttons.
-    /// </summary>
-    public delegate void SetButtonsEnableHandler(bool previous, bool next, bool cancel);
-    public delegate void WaitingHandler(bool waiting);
-
     public partial class UcBase : UserControl
     {
         #region Members

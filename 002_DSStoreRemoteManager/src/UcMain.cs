@@ -1,0 +1,44 @@
+using System;
+using System.Windows.Forms;
+
+namespace DSStore.RemoteManager
+{
+    /// <summary>
+    /// Page after login: opens the remote console and the server folder browser.
+    /// </summary>
+    public partial class UcMain : UcBase
+    {
+        public UcMain(UcBase preControl) : base(preControl)
+        {
+            InitializeComponent();
+        }
+
+        protected override void InitDefaultValue()
+        {
+            Title = "Server";
+            Description = "Run commands on the server's console, or browse and create its folders.";
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null) SetButtonsEnable(WizardFormButtons.Back | WizardFormButtons.Finish | WizardFormButtons.Exit);
+        }
+
+        private void btnConsole_Click(object sender, EventArgs e)
+        {
+            new ConsoleForm().Show();
+        }
+
+        private void btnFolders_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDlg dlg = new FolderBrowserDlg())
+            {
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    txtFolder.Text = dlg.SelectedPath;
+                }
+            }
+        }
+    }
+}
