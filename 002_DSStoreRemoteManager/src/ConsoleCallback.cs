@@ -1,4 +1,5 @@
 using System;
+using System.ServiceModel;
 using System.Threading;
 
 using DSStore.IServices.Interfaces;
@@ -7,8 +8,10 @@ namespace DSStore.RemoteManager
 {
     /// <summary>
     /// Receives the console output that the server pushes and hands it to the action on the
-    /// thread that created this callback, the UI thread of the console window.
+    /// thread that created this callback, the UI thread of the console window, whatever thread
+    /// WCF calls it on.
     /// </summary>
+    [CallbackBehavior(UseSynchronizationContext = false)]
     public class ConsoleCallback : ICallback
     {
         private Action<string> m_Action;

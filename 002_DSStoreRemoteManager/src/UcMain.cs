@@ -34,9 +34,13 @@ namespace DSStore.RemoteManager
         {
             using (FolderBrowserDlg dlg = new FolderBrowserDlg())
             {
+                // Mono's TreeView forgets its selection once the dialog has closed, so the path is
+                // read as it closes.
+                string path = null;
+                dlg.FormClosed += delegate { path = dlg.SelectedPath; };
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    txtFolder.Text = dlg.SelectedPath;
+                    txtFolder.Text = path;
                 }
             }
         }
