@@ -45,64 +45,73 @@ namespace DSStore.RemoteManager.Tests
         [Fact]
         public void NextAndBackFollowThePages()
         {
-            Page first = new Page(null, "First");
-            Page second = new Page(first, "Second");
-            first.NextPage = second;
-            using (WizardForm form = new WizardForm(first))
+            Ui.Run(() =>
             {
-                Assert.Equal("First", Text(form, "lblTitle"));
-                first.GoNext();
-                Assert.Same(form, second.FindForm());
-                Assert.Null(first.Parent);
-                Assert.Equal("Second", Text(form, "lblTitle"));
-                Assert.Equal("Second page", Text(form, "lblDescription"));
+                Page first = new Page(null, "First");
+                Page second = new Page(first, "Second");
+                first.NextPage = second;
+                using (WizardForm form = new WizardForm(first))
+                {
+                    Assert.Equal("First", Text(form, "lblTitle"));
+                    first.GoNext();
+                    Assert.Same(form, second.FindForm());
+                    Assert.Null(first.Parent);
+                    Assert.Equal("Second", Text(form, "lblTitle"));
+                    Assert.Equal("Second page", Text(form, "lblDescription"));
 
-                // Second has no next page: Next stays.
-                form.PerformNext();
-                Assert.Same(form, second.FindForm());
+                    // Second has no next page: Next stays.
+                    form.PerformNext();
+                    Assert.Same(form, second.FindForm());
 
-                second.GoBack();
-                Assert.Same(form, first.FindForm());
-                Assert.Equal("First", Text(form, "lblTitle"));
+                    second.GoBack();
+                    Assert.Same(form, first.FindForm());
+                    Assert.Equal("First", Text(form, "lblTitle"));
 
-                // First has no previous page: Back stays.
-                form.PerformBack();
-                Assert.Same(form, first.FindForm());
-            }
+                    // First has no previous page: Back stays.
+                    form.PerformBack();
+                    Assert.Same(form, first.FindForm());
+                }
+            });
         }
 
         [Fact]
         public void ButtonsFollowSetButtonsEnable()
         {
-            Page first = new Page(null, "First") { Buttons = WizardFormButtons.Next | WizardFormButtons.Cancel };
-            Page second = new Page(first, "Second") { Buttons = WizardFormButtons.Back | WizardFormButtons.Finish | WizardFormButtons.Exit };
-            first.NextPage = second;
-            using (WizardForm form = new WizardForm(first))
+            Ui.Run(() =>
             {
-                Assert.False(Enabled(form, "btnBack"));
-                Assert.True(Enabled(form, "btnNext"));
-                Assert.True(Enabled(form, "btnCancel"));
-                Assert.False(Enabled(form, "btnFinish"));
-                Assert.False(Enabled(form, "btnExit"));
-                first.GoNext();
-                Assert.True(Enabled(form, "btnBack"));
-                Assert.False(Enabled(form, "btnNext"));
-                Assert.False(Enabled(form, "btnCancel"));
-                Assert.True(Enabled(form, "btnFinish"));
-                Assert.True(Enabled(form, "btnExit"));
-            }
+                Page first = new Page(null, "First") { Buttons = WizardFormButtons.Next | WizardFormButtons.Cancel };
+                Page second = new Page(first, "Second") { Buttons = WizardFormButtons.Back | WizardFormButtons.Finish | WizardFormButtons.Exit };
+                first.NextPage = second;
+                using (WizardForm form = new WizardForm(first))
+                {
+                    Assert.False(Enabled(form, "btnBack"));
+                    Assert.True(Enabled(form, "btnNext"));
+                    Assert.True(Enabled(form, "btnCancel"));
+                    Assert.False(Enabled(form, "btnFinish"));
+                    Assert.False(Enabled(form, "btnExit"));
+                    first.GoNext();
+                    Assert.True(Enabled(form, "btnBack"));
+                    Assert.False(Enabled(form, "btnNext"));
+                    Assert.False(Enabled(form, "btnCancel"));
+                    Assert.True(Enabled(form, "btnFinish"));
+                    Assert.True(Enabled(form, "btnExit"));
+                }
+            });
         }
 
         [Fact]
         public void LoginPageOffersNextAndExit()
         {
-            using (WizardForm form = new WizardForm(new UcLogin()))
+            Ui.Run(() =>
             {
-                Assert.Equal("Log in", Text(form, "lblTitle"));
-                Assert.False(Enabled(form, "btnBack"));
-                Assert.True(Enabled(form, "btnNext"));
-                Assert.True(Enabled(form, "btnExit"));
-            }
+                using (WizardForm form = new WizardForm(new UcLogin()))
+                {
+                    Assert.Equal("Log in", Text(form, "lblTitle"));
+                    Assert.False(Enabled(form, "btnBack"));
+                    Assert.True(Enabled(form, "btnNext"));
+                    Assert.True(Enabled(form, "btnExit"));
+                }
+            });
         }
 
         [Fact]

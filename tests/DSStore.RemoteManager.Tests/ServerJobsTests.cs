@@ -1,0 +1,200 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DSStore.IServices.DataContracts;
+using DSStore.IServices.Interfaces;
+using DSStore.RemoteManager.SlideManager;
+using Xunit;
+
+namespace DSStore.RemoteManager.Tests
+{
+    /// <summary>
+    /// Each job of the remote manager through its own code against the stand-in server.
+    /// </summary>
+    public class ServerJobsTests : IClassFixture<ServerFixture>
+    {
+        private readonly ServerFixture m_Server;
+
+        public ServerJobsTests(ServerFixture server)
+        {
+            m_Server = server;
+            server.LogIn();
+        }
+
+        [Fact]
+        public void LoginKeepsTheTokenAndRefusesAWrongPassword()
+        {
+            Program.m_Token = null;
+            using (Factory.GetSlideManagerClient())
+            {
+            }
+            Assert.False(string.IsNullOrEmpty(Program.m_Token));
+
+            m_Server.LogIn("wrong");
+            Assert.Equal("Invalid user name or password.", Assert.ThrowsAny<Exception>(() => Factory.GetSlideManagerClient()).Message);
+            Assert.Equal("Invalid user name or password.", Assert.ThrowsAny<Exception>(() => Factory.GetSettingsClient()).Message);
+        }
+
+        [Fact]
+        public void ConsoleAppendsOutputClearsOnFormFeedAndClosesOnExit()
+        {
+            ConsoleForm form = Ui.Show(() => new ConsoleForm());
+            TextBox cmd = Ui.Find<TextBox>(form, "txtCmd");
+            TextBox output = Ui.Find<TextBox>(form, "txtOutput");
+            Action<string> run = c => Ui.Do(form, () => { cmd.Text = c; Ui.Find<Button>(form, "btnExecute").PerformClick(); });
+
+            run("hello");
+            run("dir");
+            Ui.WaitFor(() => Ui.On(form, () => output.Text) == "hello\r\ndir\r\n");
+            run("cls");
+            Ui.WaitFor(() => Ui.On(form, () => output.Text) == "\f");
+            run("exit");
+            Ui.WaitFor(() => form.IsDisposed);
+        }
+
+        [Fact]
+        public void FolderBrowserListsDrivesSelectsAndCreatesFolders()
+        {
+            FolderBrowserDlg dlg = Ui.Show(() => new FolderBrowserDlg());
+            TreeView tree = Ui.Find<TreeView>(dlg, "tvDirectory");
+            Ui.WaitFor(() => Ui.On(dlg, () => tree.Nodes.Count == 1 && tree.Nodes[0].Nodes.Count == 2));
+            TreeNode root = Ui.On(dlg, () => tree.Nodes[0]);
+            Assert.Equal(new[] { @"C:\", @"D:\" }, Ui.On(dlg, () => root.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
+
+            // Expanding loads one level ahead: C:\ gets data, then data gets slides.
+            Func<TreeNode, string, TreeNode> child = (parent, text) =>
+            {
+                Ui.WaitFor(() => Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().Any(n => n.Text == text)));
+                return Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().First(n => n.Text == text));
+            };
+            Ui.Do(dlg, () => root.Expand());
+            TreeNode data = child(root.Nodes[0], "data");
+            Ui.Do(dlg, () => root.Nodes[0].Expand());
+            TreeNode slides = child(data, "slides");
+            Ui.Do(dlg, () => tree.SelectedNode = slides);
+            Assert.Equal(@"C:\data\slides", Ui.On(dlg, () => dlg.SelectedPath));
+
+            // Create asks for the name with an InputBox and adds the node under the selection;
+            // it is enabled once the tree has loaded.
+            Button create = Ui.Find<Button>(dlg, "btnCreateFolder");
+            Ui.WaitFor(() => Ui.On(dlg, () => create.Enabled));
+            Ui.Do(dlg, () => tree.SelectedNode = data);
+            Ui.AnswerModal(dlg, box =>
+            {
+                box.Controls.OfType<TextBox>().First().Text = "made";
+                box.AcceptButton.PerformClick();
+            });
+            Ui.Do(dlg, () => create.PerformClick());
+            Assert.True(Directory.Exists(m_Server.Local(@"C:\data\made")));
+            Assert.Contains("made", Ui.On(dlg, () => data.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
+
+            // With only the root selected there is no path, and create says so.
+            Ui.Do(dlg, () => tree.SelectedNode = root);
+            Assert.Equal(string.Empty, Ui.On(dlg, () => dlg.SelectedPath));
+            string said = null;
+            Ui.AnswerModal(dlg, box =>
+            {
+                // Mono's message box keeps its text in a field of its own.
+                said = string.Join("|", box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
+                box.Close();
+            });
+            Ui.Do(dlg, () => create.PerformClick());
+            Assert.Contains(Properties.Resources.Dir_Null, said);
+            Ui.Do(dlg, () => dlg.Close());
+        }
+
+        [Fact]
+        public void SettingsAreStoredAndFoldersChecked()
+        {
+            ISettings settings = Factory.GetSettingsClient();
+            Assert.True(settings.SetSetting("Theme", "dark"));
+            Assert.Equal("dark", Factory.GetSettingsClient().GetSetting("Theme"));
+            Assert.Null(settings.GetSetting("Unset"));
+            settings.DirectorySecurity(@"C:\data");
+            Assert.ThrowsAny<Exception>(() => settings.DirectorySecurity(@"C:\missing"));
+        }
+
+        [Fact]
+        public void MigratorImportsListsAndMovesSlides()
+        {
+            ISlideMigrator migrator = Factory.GetSlideMigratorClient();
+            string dir = m_Server.Files(@"C:\mig", "a.svs", "b.svs");
+            int before = migrator.GetTotalCount();
+            migrator.Import(dir);
+            migrator.Import(dir);
+            Assert.Equal(before + 2, migrator.GetTotalCount());
+            Assert.Equal(new[] { @"C:\mig\a.svs", @"C:\mig\b.svs" }, migrator.ListSlides(dir));
+            SlideShortInfo[] slides = migrator.GetSlides(before, before + 2);
+            Assert.Equal(new[] { @"C:\mig\a.svs", @"C:\mig\b.svs" }, slides.Select(s => s.URL));
+
+            migrator.Move(slides[0].ID, @"D:\");
+            Assert.False(File.Exists(m_Server.Local(@"C:\mig\a.svs")));
+            Assert.Equal(@"D:\a.svs", migrator.GetSlides(before, before + 1).Single().URL);
+        }
+
+        [Fact]
+        public void CopiesKeepOrDropTheSourceAndDeleteAndCleanForgetSlides()
+        {
+            ISlideMigrator migrator = Factory.GetSlideMigratorClient();
+            int before = migrator.GetTotalCount();
+            migrator.Import(m_Server.Files(@"C:\keep", "k1.svs", "k2.svs", "k3.svs"));
+            int[] ids = migrator.GetSlides(before, before + 3).Select(s => s.ID).ToArray();
+            migrator.Copy(ids[0], @"D:\");
+            migrator.CopyWidthCleanup(ids[1], @"D:\", false);
+            migrator.CopyWidthCleanup(ids[2], @"D:\", true);
+            Assert.True(File.Exists(m_Server.Local(@"C:\keep\k1.svs")));
+            Assert.True(File.Exists(m_Server.Local(@"C:\keep\k2.svs")));
+            Assert.False(File.Exists(m_Server.Local(@"C:\keep\k3.svs")));
+            Assert.Equal(new[] { @"D:\k1.svs", @"D:\k2.svs", @"D:\k3.svs" }, migrator.GetSlides(before, before + 3).Select(s => s.URL));
+
+            migrator.DeleteSlide(ids[0], false);
+            Assert.True(File.Exists(m_Server.Local(@"D:\k1.svs")));
+            migrator.DeleteSlide(ids[1], true);
+            Assert.False(File.Exists(m_Server.Local(@"D:\k2.svs")));
+            File.Delete(m_Server.Local(@"D:\k3.svs"));
+            Assert.Equal(new[] { ids[2] }, migrator.Clean().Select(s => s.ID));
+            Assert.Equal(before, migrator.GetTotalCount());
+            Assert.ThrowsAny<Exception>(() => migrator.Copy(ids[2], @"D:\"));
+            Assert.ThrowsAny<Exception>(() => migrator.DirectorySecurity(@"D:\missing"));
+        }
+
+        [Fact]
+        public void SlideManagerServesTheCatalogue()
+        {
+            SlideManagerSoapClient manager = Factory.GetSlideManagerClient();
+            string token = Program.m_Token;
+            byte[] stamp = manager.GetSyncTimestamp();
+            int all = manager.GetSlideCount(0, token), onD = manager.GetSlideCount(2, token);
+            Factory.GetSlideMigratorClient().Import(m_Server.Files(@"D:\soap", "s1.svs", "s2.svs", "s3.svs"));
+            Assert.Equal(all + 3, manager.GetSlideCount(0, token));
+            Assert.Equal(onD + 3, manager.GetSlideCount(2, token));
+            Assert.Equal(new[] { @"C:\", @"D:\" }, manager.ListCategories(0, token).Select(c => c.Name));
+            Assert.Empty(manager.ListCategories(1, token));
+            SlideManager.SlideBriefInfo[] page = manager.ListSlides(2, onD + 1, 2, 0, token);
+            Assert.Equal(new[] { "s2", "s3" }, page.Select(p => p.Name));
+            Assert.Equal(new[] { "s1", "s2", "s3" }, manager.GetChangedSlides(stamp, token).Select(p => p.Name));
+            Assert.Equal(CultureInfo.CurrentCulture.Name, manager.GetLocalization() ?? string.Empty);
+
+            using (Image thumb = Image.FromStream(new MemoryStream(manager.GetSlideThumbnail(page[0].ID, token))))
+                Assert.Equal(new Size(64, 48), thumb.Size);
+            Assert.Equal(1, manager.GetSlidePermission(page[0].ID, token));
+            manager.CaptureImage(page[0].ID, 0, 1, 0, 0, 32, 16, "guid", "cap", "desc", "user", token);
+            using (Image capture = Image.FromFile(Path.Combine(m_Server.Local(@"D:\soap\s2.svs") + ".captures", "cap.png")))
+                Assert.Equal(new Size(32, 16), capture.Size);
+        }
+
+        [Fact]
+        public void CallsWithoutLoginOrWithAForgedTokenFail()
+        {
+            ISettings settings = new SettingsClient(string.Format("net.tcp://127.0.0.1:{0}/DSStore/Service/Settings", Properties.Settings.Default.WcfServicePort));
+            Assert.Equal("Invalid user name or password.", Assert.ThrowsAny<Exception>(() => settings.GetSetting("Theme")).Message);
+            SlideManagerSoapClient manager = Factory.GetSlideManagerClient();
+            Assert.Equal("The token is not valid.", Assert.ThrowsAny<Exception>(() => manager.GetSlideCount(0, "forged")).Message);
+        }
+    }
+}
