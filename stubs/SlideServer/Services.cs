@@ -18,7 +18,8 @@ using CategoryInfo = DSStore.RemoteManager.SlideManager.CategoryInfo;
 namespace DSStore.SlideServer
 {
     /// <summary>
-    /// One instance a session: every call but Login fails until Login has passed.
+    /// The net.tcp services, one instance a session: every call but Login fails until Login has
+    /// passed. Reentrant, for the console's callback during Execute.
     /// </summary>
     [ServiceBehavior(ConcurrencyMode = ConcurrencyMode.Reentrant)]
     public partial class SessionService : IServerDirectory, ISettings, ISlideMigrator, IConsole
@@ -79,8 +80,9 @@ namespace DSStore.SlideServer
     }
 
     /// <summary>
-    /// Execute answers through the callback once the call has returned: "exit" with "EXIT",
-    /// "cls" with a form feed, anything else with the command as a line.
+    /// Execute answers through the callback while the call runs (on Mono's WCF a callback after
+    /// the call loses its reply to the session's next read): "exit" with "EXIT", "cls" with a
+    /// form feed, anything else with the command as a line.
     /// </summary>
     public partial class SessionService
     {
