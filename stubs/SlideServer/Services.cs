@@ -114,7 +114,7 @@ namespace DSStore.SlideServer
             CheckLogin();
             lock (Server.Slides)
                 return Server.Slides.Skip(fromIndex).Take(toIndex - fromIndex)
-                    .Select(s => new SlideShortInfo { ID = s.ID, URL = Server.ToServer(s.File) }).ToArray();
+                    .Select(Short).ToArray();
         }
 
         public void Copy(int slideId, string destDir)
@@ -141,10 +141,20 @@ namespace DSStore.SlideServer
             CopyWidthCleanup(slideId, destDir, true);
         }
 
+        private static SlideShortInfo Short(Slide slide)
+        {
+            return new SlideShortInfo { ID = slide.ID, URL = Server.ToServer(slide.File) };
+        }
+
+        private static IEnumerable<string> SlideFiles(string dir)
+        {
+            return Directory.GetFiles(Server.ToLocal(dir)).OrderBy(f => f, StringComparer.Ordinal);
+        }
+
         public string[] ListSlides(string dir)
         {
             CheckLogin();
-            return Directory.GetFiles(Server.ToLocal(dir)).OrderBy(f => f, StringComparer.Ordinal).Select(Server.ToServer).ToArray();
+            return SlideFiles(dir).Select(Server.ToServer).ToArray();
         }
 
         /// <summary>
@@ -155,7 +165,7 @@ namespace DSStore.SlideServer
             CheckLogin();
             lock (Server.Slides)
             {
-                foreach (string file in Directory.GetFiles(Server.ToLocal(dir)).OrderBy(f => f, StringComparer.Ordinal))
+                foreach (string file in SlideFiles(dir))
                 {
                     if (Server.Slides.Any(s => s.File == file)) continue;
                     Server.Slides.Add(new Slide { ID = ++Server.LastId, File = file, Version = ++Server.Version });
@@ -181,7 +191,7 @@ namespace DSStore.SlideServer
             {
                 List<Slide> gone = Server.Slides.Where(s => !File.Exists(s.File)).ToList();
                 Server.Slides.RemoveAll(gone.Contains);
-                return gone.Select(s => new SlideShortInfo { ID = s.ID, URL = Server.ToServer(s.File) }).ToArray();
+                return gone.Select(Short).ToArray();
             }
         }
     }

@@ -53,15 +53,10 @@ namespace DSStore.RemoteManager.Tests
         /// </summary>
         public string Files(string dir, params string[] names)
         {
-            string local = Local(dir);
+            string local = Server.ToLocal(dir);
             Directory.CreateDirectory(local);
             foreach (string name in names) File.WriteAllText(Path.Combine(local, name), name);
             return dir;
-        }
-
-        public string Local(string serverPath)
-        {
-            return Path.Combine(Data, serverPath.Replace(":", string.Empty).Replace('\\', Path.DirectorySeparatorChar));
         }
 
         public void Dispose()

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DSStore.IServices.DataContracts;
 using DSStore.IServices.Interfaces;
 using DSStore.RemoteManager.SlideManager;
+using DSStore.SlideServer;
 using Xunit;
 
 namespace DSStore.RemoteManager.Tests
@@ -89,7 +90,7 @@ namespace DSStore.RemoteManager.Tests
                 box.AcceptButton.PerformClick();
             });
             Ui.Do(dlg, () => create.PerformClick());
-            Assert.True(Directory.Exists(m_Server.Local(@"C:\data\made")));
+            Assert.True(Directory.Exists(Server.ToLocal(@"C:\data\made")));
             Assert.Contains("made", Ui.On(dlg, () => data.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
 
             // With only the root selected there is no path, and create says so.
@@ -133,7 +134,7 @@ namespace DSStore.RemoteManager.Tests
             Assert.Equal(new[] { @"C:\mig\a.svs", @"C:\mig\b.svs" }, slides.Select(s => s.URL));
 
             migrator.Move(slides[0].ID, @"D:\");
-            Assert.False(File.Exists(m_Server.Local(@"C:\mig\a.svs")));
+            Assert.False(File.Exists(Server.ToLocal(@"C:\mig\a.svs")));
             Assert.Equal(@"D:\a.svs", migrator.GetSlides(before, before + 1).Single().URL);
         }
 
@@ -147,16 +148,16 @@ namespace DSStore.RemoteManager.Tests
             migrator.Copy(ids[0], @"D:\");
             migrator.CopyWidthCleanup(ids[1], @"D:\", false);
             migrator.CopyWidthCleanup(ids[2], @"D:\", true);
-            Assert.True(File.Exists(m_Server.Local(@"C:\keep\k1.svs")));
-            Assert.True(File.Exists(m_Server.Local(@"C:\keep\k2.svs")));
-            Assert.False(File.Exists(m_Server.Local(@"C:\keep\k3.svs")));
+            Assert.True(File.Exists(Server.ToLocal(@"C:\keep\k1.svs")));
+            Assert.True(File.Exists(Server.ToLocal(@"C:\keep\k2.svs")));
+            Assert.False(File.Exists(Server.ToLocal(@"C:\keep\k3.svs")));
             Assert.Equal(new[] { @"D:\k1.svs", @"D:\k2.svs", @"D:\k3.svs" }, migrator.GetSlides(before, before + 3).Select(s => s.URL));
 
             migrator.DeleteSlide(ids[0], false);
-            Assert.True(File.Exists(m_Server.Local(@"D:\k1.svs")));
+            Assert.True(File.Exists(Server.ToLocal(@"D:\k1.svs")));
             migrator.DeleteSlide(ids[1], true);
-            Assert.False(File.Exists(m_Server.Local(@"D:\k2.svs")));
-            File.Delete(m_Server.Local(@"D:\k3.svs"));
+            Assert.False(File.Exists(Server.ToLocal(@"D:\k2.svs")));
+            File.Delete(Server.ToLocal(@"D:\k3.svs"));
             Assert.Equal(new[] { ids[2] }, migrator.Clean().Select(s => s.ID));
             Assert.Equal(before, migrator.GetTotalCount());
             Assert.ThrowsAny<Exception>(() => migrator.Copy(ids[2], @"D:\"));
@@ -184,7 +185,7 @@ namespace DSStore.RemoteManager.Tests
                 Assert.Equal(new Size(64, 48), thumb.Size);
             Assert.Equal(1, manager.GetSlidePermission(page[0].ID, token));
             manager.CaptureImage(page[0].ID, 0, 1, 0, 0, 32, 16, "guid", "cap", "desc", "user", token);
-            using (Image capture = Image.FromFile(Path.Combine(m_Server.Local(@"D:\soap\s2.svs") + ".captures", "cap.png")))
+            using (Image capture = Image.FromFile(Path.Combine(Server.ToLocal(@"D:\soap\s2.svs") + ".captures", "cap.png")))
                 Assert.Equal(new Size(32, 16), capture.Size);
         }
 

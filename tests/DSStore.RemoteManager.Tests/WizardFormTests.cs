@@ -32,16 +32,6 @@ namespace DSStore.RemoteManager.Tests
             public void GoNext() { PerformNext(); }
         }
 
-        static bool Enabled(Form form, string button)
-        {
-            return form.Controls.Find(button, true)[0].Enabled;
-        }
-
-        static string Text(Form form, string label)
-        {
-            return form.Controls.Find(label, true)[0].Text;
-        }
-
         [Fact]
         public void NextAndBackFollowThePages()
         {
@@ -52,12 +42,12 @@ namespace DSStore.RemoteManager.Tests
                 first.NextPage = second;
                 using (WizardForm form = new WizardForm(first))
                 {
-                    Assert.Equal("First", Text(form, "lblTitle"));
+                    Assert.Equal("First", Ui.Find<Label>(form, "lblTitle").Text);
                     first.GoNext();
                     Assert.Same(form, second.FindForm());
                     Assert.Null(first.Parent);
-                    Assert.Equal("Second", Text(form, "lblTitle"));
-                    Assert.Equal("Second page", Text(form, "lblDescription"));
+                    Assert.Equal("Second", Ui.Find<Label>(form, "lblTitle").Text);
+                    Assert.Equal("Second page", Ui.Find<Label>(form, "lblDescription").Text);
 
                     // Second has no next page: Next stays.
                     form.PerformNext();
@@ -65,7 +55,7 @@ namespace DSStore.RemoteManager.Tests
 
                     second.GoBack();
                     Assert.Same(form, first.FindForm());
-                    Assert.Equal("First", Text(form, "lblTitle"));
+                    Assert.Equal("First", Ui.Find<Label>(form, "lblTitle").Text);
 
                     // First has no previous page: Back stays.
                     form.PerformBack();
@@ -84,17 +74,17 @@ namespace DSStore.RemoteManager.Tests
                 first.NextPage = second;
                 using (WizardForm form = new WizardForm(first))
                 {
-                    Assert.False(Enabled(form, "btnBack"));
-                    Assert.True(Enabled(form, "btnNext"));
-                    Assert.True(Enabled(form, "btnCancel"));
-                    Assert.False(Enabled(form, "btnFinish"));
-                    Assert.False(Enabled(form, "btnExit"));
+                    Assert.False(Ui.Find<Button>(form, "btnBack").Enabled);
+                    Assert.True(Ui.Find<Button>(form, "btnNext").Enabled);
+                    Assert.True(Ui.Find<Button>(form, "btnCancel").Enabled);
+                    Assert.False(Ui.Find<Button>(form, "btnFinish").Enabled);
+                    Assert.False(Ui.Find<Button>(form, "btnExit").Enabled);
                     first.GoNext();
-                    Assert.True(Enabled(form, "btnBack"));
-                    Assert.False(Enabled(form, "btnNext"));
-                    Assert.False(Enabled(form, "btnCancel"));
-                    Assert.True(Enabled(form, "btnFinish"));
-                    Assert.True(Enabled(form, "btnExit"));
+                    Assert.True(Ui.Find<Button>(form, "btnBack").Enabled);
+                    Assert.False(Ui.Find<Button>(form, "btnNext").Enabled);
+                    Assert.False(Ui.Find<Button>(form, "btnCancel").Enabled);
+                    Assert.True(Ui.Find<Button>(form, "btnFinish").Enabled);
+                    Assert.True(Ui.Find<Button>(form, "btnExit").Enabled);
                 }
             });
         }
@@ -106,10 +96,10 @@ namespace DSStore.RemoteManager.Tests
             {
                 using (WizardForm form = new WizardForm(new UcLogin()))
                 {
-                    Assert.Equal("Log in", Text(form, "lblTitle"));
-                    Assert.False(Enabled(form, "btnBack"));
-                    Assert.True(Enabled(form, "btnNext"));
-                    Assert.True(Enabled(form, "btnExit"));
+                    Assert.Equal("Log in", Ui.Find<Label>(form, "lblTitle").Text);
+                    Assert.False(Ui.Find<Button>(form, "btnBack").Enabled);
+                    Assert.True(Ui.Find<Button>(form, "btnNext").Enabled);
+                    Assert.True(Ui.Find<Button>(form, "btnExit").Enabled);
                 }
             });
         }
