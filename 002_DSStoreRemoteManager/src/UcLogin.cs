@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace DSStore.RemoteManager
@@ -34,11 +35,22 @@ namespace DSStore.RemoteManager
             Program.m_RemoteAddress = txtAddress.Text.Trim();
             Program.m_UserName = txtUserName.Text;
             Program.m_Password = txtPassword.Text;
+            // Mono's HTTP client posts part of its work to the calling thread's synchronization
+            // context, which would wait here on the blocked UI thread; the login runs without it.
+            SynchronizationContext context = SynchronizationContext.Current;
             try
             {
                 Waiting(true);
-                using (Factory.GetSlideManagerClient())
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
                 {
+                    using (Factory.GetSlideManagerClient())
+                    {
+                    }
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(context);
                 }
             }
             catch (Exception ex)

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
@@ -123,6 +124,15 @@ namespace DSStore.RemoteManager.Tests
         public static C Find<C>(Control form, string name) where C : Control
         {
             return (C)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// The text of a message box; Mono's message box keeps it in a field of its own.
+        /// </summary>
+        public static string Text(Form box)
+        {
+            return string.Join("|", box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
         }
 
         public static void WaitFor(Func<bool> condition)

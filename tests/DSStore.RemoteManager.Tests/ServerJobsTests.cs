@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DSStore.IServices.DataContracts;
 using DSStore.IServices.Interfaces;
@@ -27,16 +26,40 @@ namespace DSStore.RemoteManager.Tests
         }
 
         [Fact]
-        public void LoginKeepsTheTokenAndRefusesAWrongPassword()
+        public void LoginPageLogsInAfterAWrongPasswordWithoutFreezing()
         {
-            Program.m_Token = null;
-            using (Factory.GetSlideManagerClient())
+            WizardForm form = Ui.Show(() => new WizardForm(new UcLogin()));
+            Func<string> title = () => Ui.On(form, () => Ui.Find<Label>(form, "lblTitle").Text);
+            Action<string> next = password =>
             {
+                Ui.Do(form, () =>
+                {
+                    Ui.Find<TextBox>(form, "txtAddress").Text = m_Server.Address;
+                    Ui.Find<TextBox>(form, "txtUserName").Text = "admin";
+                    Ui.Find<TextBox>(form, "txtPassword").Text = password;
+                });
+                DateTime start = DateTime.Now;
+                Ui.Do(form, () => Ui.Find<Button>(form, "btnNext").PerformClick());
+                Assert.True(DateTime.Now - start < TimeSpan.FromSeconds(5), "login froze");
+            };
+            for (int round = 0; round < 4; round++)
+            {
+                string said = null;
+                Ui.AnswerModal(form, box => { said = Ui.Text(box); box.Close(); });
+                next("wrong");
+                Assert.Contains("Invalid user name or password.", said);
+                Assert.Equal("Log in", title());
+
+                System.Threading.Thread.Sleep(1500);
+                Program.m_Token = null;
+                next("secret");
+                Assert.Equal("Server", title());
+                Assert.False(string.IsNullOrEmpty(Program.m_Token));
+                Ui.Do(form, () => Ui.Find<Button>(form, "btnBack").PerformClick());
             }
-            Assert.False(string.IsNullOrEmpty(Program.m_Token));
+            Ui.Do(form, () => form.Close());
 
             m_Server.LogIn("wrong");
-            Assert.Equal("Invalid user name or password.", Assert.ThrowsAny<Exception>(() => Factory.GetSlideManagerClient()).Message);
             Assert.Equal("Invalid user name or password.", Assert.ThrowsAny<Exception>(() => Factory.GetSettingsClient()).Message);
         }
 
@@ -97,13 +120,7 @@ namespace DSStore.RemoteManager.Tests
             Ui.Do(dlg, () => tree.SelectedNode = root);
             Assert.Equal(string.Empty, Ui.On(dlg, () => dlg.SelectedPath));
             string said = null;
-            Ui.AnswerModal(dlg, box =>
-            {
-                // Mono's message box keeps its text in a field of its own.
-                said = string.Join("|", box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
-                box.Close();
-            });
+            Ui.AnswerModal(dlg, box => { said = Ui.Text(box); box.Close(); });
             Ui.Do(dlg, () => create.PerformClick());
             Assert.Contains(Properties.Resources.Dir_Null, said);
             Ui.Do(dlg, () => dlg.Close());
