@@ -56,6 +56,11 @@ namespace DSStore.SlideServer
             {
                 tcpHost.AddServiceEndpoint(contract, binding, tcp + contract.Name.Substring(1), listenUri);
             }
+            // The remote manager leaves its clients open. Mono holds a call and an instance for each
+            // open session, lets 10 sessions, 16 calls and 26 instances through by default, and makes
+            // further clients wait; .NET 4 lets 100 sessions a processor through.
+            int limit = 100 * Environment.ProcessorCount;
+            tcpHost.Description.Behaviors.Add(new ServiceThrottlingBehavior { MaxConcurrentSessions = limit, MaxConcurrentCalls = limit, MaxConcurrentInstances = limit });
             ServiceHost httpHost = new ServiceHost(typeof(SlideManagerService));
             httpHost.AddServiceEndpoint(typeof(SlideManagerSoap), new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, string.Format("http://127.0.0.1:{0}/DSServer/Service/SlideManager.asmx", httpPort));
             List<ServiceHost> hosts = new List<ServiceHost> { tcpHost, httpHost };
