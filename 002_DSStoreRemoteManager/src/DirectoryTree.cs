@@ -47,7 +47,10 @@ namespace DSStore.RemoteManager
         private void GetListDirectory(TreeNode node, string dir)
         {
             OnBeginLoad(null);
-            string[] dirs = client.ListDirectory(dir);
+            string[] dirs;
+            // Sibling nodes load at once on one client, and Mono's net.tcp channel hands the replies
+            // of concurrent calls to whichever call reads first, so the calls take turns.
+            lock (client) dirs = client.ListDirectory(dir);
             FillNodes(node, GenerateNodes(dirs));
         }
 

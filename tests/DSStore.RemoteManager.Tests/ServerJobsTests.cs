@@ -87,18 +87,33 @@ namespace DSStore.RemoteManager.Tests
             TreeView tree = Ui.Find<TreeView>(dlg, "tvDirectory");
             Ui.WaitFor(() => Ui.On(dlg, () => tree.Nodes.Count == 1 && tree.Nodes[0].Nodes.Count == 2));
             TreeNode root = Ui.On(dlg, () => tree.Nodes[0]);
-            Assert.Equal(new[] { @"C:\", @"D:\" }, Ui.On(dlg, () => root.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
+            Func<TreeNode, string[]> names = parent => Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+            Assert.Equal(new[] { @"C:\", @"D:\" }, names(root));
 
             // Expanding loads one level ahead: C:\ gets data, then data gets slides.
+            for (int i = 0; i < 6; i++) Directory.CreateDirectory(Server.ToLocal(@"D:\wide\" + i + @"\" + i));
             Func<TreeNode, string, TreeNode> child = (parent, text) =>
             {
-                Ui.WaitFor(() => Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().Any(n => n.Text == text)));
+                Ui.WaitFor(() => names(parent).Contains(text));
                 return Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().First(n => n.Text == text));
             };
             Ui.Do(dlg, () => root.Expand());
             TreeNode data = child(root.Nodes[0], "data");
             Ui.Do(dlg, () => root.Nodes[0].Expand());
             TreeNode slides = child(data, "slides");
+
+            // Each child loads on its own thread through the one client, and each gets its own
+            // folders however the replies come back.
+            Ui.Do(dlg, () => root.Nodes[1].Expand());
+            TreeNode wide = child(root.Nodes[1], "wide");
+            Ui.WaitFor(() => names(wide).Length == 6);
+            TreeNode[] folders = Ui.On(dlg, () => wide.Nodes.Cast<TreeNode>().ToArray());
+            for (int round = 0; round < 20; round++)
+            {
+                Ui.Do(dlg, () => { wide.Collapse(); wide.Expand(); });
+                Ui.WaitFor(() => folders.All(f => names(f).Length > 0));
+                Assert.Equal(folders.Select(f => f.Text), folders.Select(f => names(f).Single()));
+            }
             Ui.Do(dlg, () => tree.SelectedNode = slides);
             Assert.Equal(@"C:\data\slides", Ui.On(dlg, () => dlg.SelectedPath));
 
@@ -114,7 +129,7 @@ namespace DSStore.RemoteManager.Tests
             });
             Ui.Do(dlg, () => create.PerformClick());
             Assert.True(Directory.Exists(Server.ToLocal(@"C:\data\made")));
-            Assert.Contains("made", Ui.On(dlg, () => data.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
+            Assert.Contains("made", names(data));
 
             // With only the root selected there is no path, and create says so.
             Ui.Do(dlg, () => tree.SelectedNode = root);
