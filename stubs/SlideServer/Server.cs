@@ -49,8 +49,9 @@ namespace DSStore.SlideServer
             Password = password;
             string tcp = string.Format("net.tcp://127.0.0.1:{0}/DSStore/Service/", tcpPort);
             ServiceHost tcpHost = new ServiceHost(typeof(SessionService));
-            // Mono opens one listener a listen URI, so the four endpoints share one.
-            Uri listenUri = new Uri(tcp);
+            // Mono opens one listener a listen URI, so the four endpoints share one, which the relay
+            // hands the connections on to.
+            Uri listenUri = new Uri(string.Format("net.tcp://127.0.0.1:{0}/DSStore/Service/", Relay.Start(tcpPort)));
             NetTcpBinding binding = new NetTcpBinding(SecurityMode.None);
             foreach (Type contract in new[] { typeof(IServerDirectory), typeof(ISettings), typeof(ISlideMigrator), typeof(IConsole) })
             {
