@@ -90,8 +90,11 @@ namespace DSStore.RemoteManager.Tests
             Func<TreeNode, string[]> names = parent => Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
             Assert.Equal(new[] { @"C:\", @"D:\" }, names(root));
 
-            // Expanding loads one level ahead: C:\ gets data, then data gets slides.
+            // Expanding loads one level ahead: C:\ gets data, then data gets slides, and slides
+            // gets scans. Selecting a node expands its parent, so data is expanded first and the
+            // loads are over before Create is pressed.
             for (int i = 0; i < 6; i++) Directory.CreateDirectory(Server.ToLocal(@"D:\wide\" + i + @"\" + i));
+            Directory.CreateDirectory(Server.ToLocal(@"C:\data\slides\scans"));
             Func<TreeNode, string, TreeNode> child = (parent, text) =>
             {
                 Ui.WaitFor(() => names(parent).Contains(text));
@@ -101,6 +104,8 @@ namespace DSStore.RemoteManager.Tests
             TreeNode data = child(root.Nodes[0], "data");
             Ui.Do(dlg, () => root.Nodes[0].Expand());
             TreeNode slides = child(data, "slides");
+            Ui.Do(dlg, () => data.Expand());
+            child(slides, "scans");
 
             // Each child loads on its own thread through the one client, and each gets its own
             // folders however the replies come back.
