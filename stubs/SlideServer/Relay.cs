@@ -18,10 +18,7 @@ namespace DSStore.SlideServer
         /// </summary>
         public static int Start(int port)
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int innerPort = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int innerPort = FreePort();
             TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Thread thread = new Thread(() =>
@@ -35,6 +32,18 @@ namespace DSStore.SlideServer
             thread.IsBackground = true;
             thread.Start();
             return innerPort;
+        }
+
+        /// <summary>
+        /// A port of this machine that no one listens on.
+        /// </summary>
+        public static int FreePort()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return port;
         }
 
         private static void Pass(TcpClient client, int innerPort)

@@ -51,7 +51,7 @@ namespace DSStore.SlideServer
             ServiceHost tcpHost = new ServiceHost(typeof(SessionService));
             // Mono opens one listener a listen URI, so the four endpoints share one, which the relay
             // hands the connections on to.
-            Uri listenUri = new Uri(string.Format("net.tcp://127.0.0.1:{0}/DSStore/Service/", Relay.Start(tcpPort)));
+            Uri listenUri = new UriBuilder(tcp) { Port = Relay.Start(tcpPort) }.Uri;
             NetTcpBinding binding = new NetTcpBinding(SecurityMode.None);
             foreach (Type contract in new[] { typeof(IServerDirectory), typeof(ISettings), typeof(ISlideMigrator), typeof(IConsole) })
             {

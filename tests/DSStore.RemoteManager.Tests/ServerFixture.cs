@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
@@ -27,19 +25,10 @@ namespace DSStore.RemoteManager.Tests
         {
             Directory.CreateDirectory(Path.Combine(Data, "C", "data", "slides"));
             Directory.CreateDirectory(Path.Combine(Data, "D"));
-            int tcpPort = FreePort(), httpPort = FreePort();
+            int tcpPort = Relay.FreePort(), httpPort = Relay.FreePort();
             m_Hosts = Server.Start(Data, "admin", "secret", tcpPort, httpPort);
             Properties.Settings.Default["WcfServicePort"] = tcpPort;
             Address = "http://127.0.0.1:" + httpPort;
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         public void LogIn(string password = "secret")
