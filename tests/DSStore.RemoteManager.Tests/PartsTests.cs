@@ -1,6 +1,11 @@
+using System;
 using System.Drawing;
+using System.Linq;
+using System.ServiceModel;
+using System.ServiceModel.Description;
 using System.Threading;
 using System.Windows.Forms;
+using DSStore.IServices.Interfaces;
 using DSStore.RemoteManager.Components;
 using Xunit;
 
@@ -8,6 +13,17 @@ namespace DSStore.RemoteManager.Tests
 {
     public class PartsTests
     {
+        /// <summary>
+        /// Hosting a contract or opening a channel for it describes it first, which fails when
+        /// two operations share a name.
+        /// </summary>
+        [Fact]
+        public void EveryServiceContractCanBeDescribed()
+        {
+            foreach (Type contract in typeof(ISlideManager).Assembly.GetTypes().Where(t => t.IsDefined(typeof(ServiceContractAttribute), false)))
+                ContractDescription.GetContract(contract);
+        }
+
         [Fact]
         public void UtilitySettersWorkFromAnotherThread()
         {

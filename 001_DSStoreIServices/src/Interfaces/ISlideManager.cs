@@ -16,12 +16,12 @@ namespace DSStore.IServices.Interfaces
         SlideBriefInfo[] ListSlides(int categoryId, int fromIndex, int count, int sortType);
 
         /// <summary>
-        /// Two overloads share one operation name, so each needs a distinct Name when hosted.
+        /// Two overloads share one method name, so the second has its own operation Name.
         /// </summary>
         [OperationContract]
         CategoryInfo[] ListCategories(int parentCategoryId, string token);
 
-        [OperationContract]
+        [OperationContract(Name = "ListCategoriesByUser")]
         CategoryInfo[] ListCategories(int parentCategoryId, int userId);
         
         [OperationContract]

@@ -75,14 +75,14 @@ namespace DSStore.IServices.Interfaces
 		void UpdateSlideAnnotations(int slideId, AnnotationInfo[] annotations);
 
         /// <summary>
-        /// Two overloads share one operation name, so they need distinct Names when hosted; the
-        /// second adds a tier.
+        /// Two overloads share one method name, so the second, which adds a tier, has its own
+        /// operation Name.
         /// </summary>
         [OperationContract]
         byte[] CaptureImage(int slideId, int imageId,
             double scale, int x, int y, int width, int height);
 
-        [OperationContract]
+        [OperationContract(Name = "CaptureTierImage")]
         byte[] CaptureImage(int slideId, int imageId,
             double scale, int x, int y, int width, int height, int tierIndex);
 
