@@ -55,15 +55,24 @@ namespace DSStore.RemoteManager
         }
 
         /// <summary>
-        /// EndInvoke completes the call and rethrows any exception from GetListDirectory. It runs
-        /// on a pool thread, so LoadCompleted handlers run off the UI thread.
+        /// EndInvoke completes the call and rethrows any exception from GetListDirectory, which
+        /// LoadCompleted gets as its error. It runs on a pool thread, so LoadCompleted handlers run
+        /// off the UI thread.
         /// </summary>
         private void GetListDirectoryCallback(IAsyncResult ar)
         {
             Action<TreeNode, string> action = ar.AsyncState as Action<TreeNode, string>;
-            action.EndInvoke(ar);
+            Exception error = null;
+            try
+            {
+                action.EndInvoke(ar);
+            }
+            catch (Exception ex)
+            {
+                error = ex;
+            }
 
-            OnLoadCompleted(new AsyncCompletedEventArgs(null, false, this));
+            OnLoadCompleted(new AsyncCompletedEventArgs(error, false, this));
         }
 
         public void AsyncLoad()
@@ -75,6 +84,7 @@ namespace DSStore.RemoteManager
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
             // The root is always listed with an empty directory string. Its AddRange is queued
             // before the children's AddRange, so the root exists before children are added.

@@ -147,6 +147,41 @@ namespace DSStore.RemoteManager.Tests
         }
 
         [Fact]
+        public void FolderBrowserOutlivesAFailedListingAndAFailedLogin()
+        {
+            // A folder removed on the server after it was listed fails to load, and the load ends
+            // with that error instead of ending the program.
+            Directory.CreateDirectory(Server.ToLocal(@"D:\solo\gone"));
+            FolderBrowserDlg dlg = Ui.Show(() => new FolderBrowserDlg());
+            TreeView tree = Ui.Find<TreeView>(dlg, "tvDirectory");
+            Exception error = null;
+            Ui.Find<DirectoryTree>(dlg, "directoryTree1").LoadCompleted += (s, e) => error = error ?? e.Error;
+            Ui.WaitFor(() => Ui.On(dlg, () => tree.Nodes.Count == 1 && tree.Nodes[0].Nodes.Count == 2));
+            TreeNode drive = Ui.On(dlg, () => tree.Nodes[0].Nodes[1]);
+            Ui.Do(dlg, () => tree.Nodes[0].Expand());
+            Ui.WaitFor(() => Ui.On(dlg, () => drive.Nodes.Cast<TreeNode>().Any(n => n.Text == "solo")));
+            TreeNode solo = Ui.On(dlg, () => drive.Nodes.Cast<TreeNode>().First(n => n.Text == "solo"));
+            Ui.Do(dlg, () => drive.Expand());
+            Ui.WaitFor(() => Ui.On(dlg, () => solo.Nodes.Count == 1));
+            Directory.Delete(Server.ToLocal(@"D:\solo"), true);
+            Ui.Do(dlg, () => solo.Expand());
+            Ui.WaitFor(() => error != null);
+            Assert.Contains("gone", error.Message);
+            Ui.WaitFor(() => Ui.On(dlg, () => tree.Enabled));
+            Ui.Do(dlg, () => dlg.Close());
+
+            // When the folder client cannot log in, the browser says why and loads nothing.
+            m_Server.LogIn("wrong");
+            Form owner = Ui.Show(() => new Form());
+            string said = null;
+            Ui.AnswerModal(owner, box => { said = Ui.Text(box); box.Close(); });
+            dlg = Ui.Show(() => new FolderBrowserDlg());
+            Assert.Contains("Invalid user name or password.", said);
+            Assert.Equal(0, Ui.On(dlg, () => Ui.Find<TreeView>(dlg, "tvDirectory").Nodes.Count));
+            Ui.Do(dlg, () => { dlg.Close(); owner.Close(); });
+        }
+
+        [Fact]
         public void SettingsAreStoredAndFoldersChecked()
         {
             ISettings settings = Factory.GetSettingsClient();
