@@ -32,6 +32,9 @@ namespace DSStore.RemoteManager.Components
                 }
                 SolidBrush sb = new SolidBrush(Color.Black);
                 g.DrawString(drawText, f, sb, loc);
+                sb.Dispose();
+                f.Dispose();
+                g.Dispose();
             }
         }
     }
