@@ -80,6 +80,20 @@ namespace DSStore.RemoteManager.Tests
             Ui.WaitFor(() => form.IsDisposed);
         }
 
+        private static string[] Names(Control dlg, TreeNode parent)
+        {
+            return Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
+        }
+
+        /// <summary>
+        /// Waits until the node parent holds a child with the text, and returns that child.
+        /// </summary>
+        private static TreeNode Child(Control dlg, TreeNode parent, string text)
+        {
+            Ui.WaitFor(() => Names(dlg, parent).Contains(text));
+            return Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().First(n => n.Text == text));
+        }
+
         [Fact]
         public void FolderBrowserListsDrivesSelectsAndCreatesFolders()
         {
@@ -87,37 +101,31 @@ namespace DSStore.RemoteManager.Tests
             TreeView tree = Ui.Find<TreeView>(dlg, "tvDirectory");
             Ui.WaitFor(() => Ui.On(dlg, () => tree.Nodes.Count == 1 && tree.Nodes[0].Nodes.Count == 2));
             TreeNode root = Ui.On(dlg, () => tree.Nodes[0]);
-            Func<TreeNode, string[]> names = parent => Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
-            Assert.Equal(new[] { @"C:\", @"D:\" }, names(root));
+            Assert.Equal(new[] { @"C:\", @"D:\" }, Names(dlg, root));
 
             // Expanding loads one level ahead: C:\ gets data, then data gets slides, and slides
             // gets scans. Selecting a node expands its parent, so data is expanded first and the
             // loads are over before Create is pressed.
             for (int i = 0; i < 6; i++) Directory.CreateDirectory(Server.ToLocal(@"D:\wide\" + i + @"\" + i));
             Directory.CreateDirectory(Server.ToLocal(@"C:\data\slides\scans"));
-            Func<TreeNode, string, TreeNode> child = (parent, text) =>
-            {
-                Ui.WaitFor(() => names(parent).Contains(text));
-                return Ui.On(dlg, () => parent.Nodes.Cast<TreeNode>().First(n => n.Text == text));
-            };
             Ui.Do(dlg, () => root.Expand());
-            TreeNode data = child(root.Nodes[0], "data");
+            TreeNode data = Child(dlg, root.Nodes[0], "data");
             Ui.Do(dlg, () => root.Nodes[0].Expand());
-            TreeNode slides = child(data, "slides");
+            TreeNode slides = Child(dlg, data, "slides");
             Ui.Do(dlg, () => data.Expand());
-            child(slides, "scans");
+            Child(dlg, slides, "scans");
 
             // Each child loads on its own thread through the one client, and each gets its own
             // folders however the replies come back.
             Ui.Do(dlg, () => root.Nodes[1].Expand());
-            TreeNode wide = child(root.Nodes[1], "wide");
-            Ui.WaitFor(() => names(wide).Length == 6);
+            TreeNode wide = Child(dlg, root.Nodes[1], "wide");
+            Ui.WaitFor(() => Names(dlg, wide).Length == 6);
             TreeNode[] folders = Ui.On(dlg, () => wide.Nodes.Cast<TreeNode>().ToArray());
             for (int round = 0; round < 20; round++)
             {
                 Ui.Do(dlg, () => { wide.Collapse(); wide.Expand(); });
-                Ui.WaitFor(() => folders.All(f => names(f).Length > 0));
-                Assert.Equal(folders.Select(f => f.Text), folders.Select(f => names(f).Single()));
+                Ui.WaitFor(() => folders.All(f => Names(dlg, f).Length > 0));
+                Assert.Equal(folders.Select(f => f.Text), folders.Select(f => Names(dlg, f).Single()));
             }
             Ui.Do(dlg, () => tree.SelectedNode = slides);
             Assert.Equal(@"C:\data\slides", Ui.On(dlg, () => dlg.SelectedPath));
@@ -134,7 +142,7 @@ namespace DSStore.RemoteManager.Tests
             });
             Ui.Do(dlg, () => create.PerformClick());
             Assert.True(Directory.Exists(Server.ToLocal(@"C:\data\made")));
-            Assert.Contains("made", names(data));
+            Assert.Contains("made", Names(dlg, data));
 
             // With only the root selected there is no path, and create says so.
             Ui.Do(dlg, () => tree.SelectedNode = root);
@@ -159,8 +167,7 @@ namespace DSStore.RemoteManager.Tests
             Ui.WaitFor(() => Ui.On(dlg, () => tree.Nodes.Count == 1 && tree.Nodes[0].Nodes.Count == 2));
             TreeNode drive = Ui.On(dlg, () => tree.Nodes[0].Nodes[1]);
             Ui.Do(dlg, () => tree.Nodes[0].Expand());
-            Ui.WaitFor(() => Ui.On(dlg, () => drive.Nodes.Cast<TreeNode>().Any(n => n.Text == "solo")));
-            TreeNode solo = Ui.On(dlg, () => drive.Nodes.Cast<TreeNode>().First(n => n.Text == "solo"));
+            TreeNode solo = Child(dlg, drive, "solo");
             Ui.Do(dlg, () => drive.Expand());
             Ui.WaitFor(() => Ui.On(dlg, () => solo.Nodes.Count == 1));
             Directory.Delete(Server.ToLocal(@"D:\solo"), true);
