@@ -26,7 +26,7 @@ namespace DSStore.RemoteManager
         /// </summary>
         public void Login(string userName, string password)
         {
-            ((IAuthentication)Channel).Login(userName, password);
+            Channel.Login(userName, password);
         }
     }
 }

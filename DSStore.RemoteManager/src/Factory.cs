@@ -34,7 +34,7 @@ namespace DSStore.RemoteManager
         {
             string remoteAddress = string.Format(@"net.tcp://{0}:{1}/DSStore/Service/ServerDirectory", GetHost(), Properties.Settings.Default.WcfServicePort);
             IServerDirectory client = new ServerDirectoryClient(remoteAddress);
-            ((IAuthentication)client).Login(Program.m_UserName, Program.m_Password);
+            client.Login(Program.m_UserName, Program.m_Password);
             return client;
         }
 
@@ -42,7 +42,7 @@ namespace DSStore.RemoteManager
         {
             string remoteAddress = string.Format(@"net.tcp://{0}:{1}/DSStore/Service/Settings", GetHost(), Properties.Settings.Default.WcfServicePort);
             ISettings client = new SettingsClient(remoteAddress);
-            ((IAuthentication)client).Login(Program.m_UserName, Program.m_Password);
+            client.Login(Program.m_UserName, Program.m_Password);
             return client;
         }
 
@@ -50,7 +50,7 @@ namespace DSStore.RemoteManager
         {
             string remoteAddress = string.Format(@"net.tcp://{0}:{1}/DSStore/Service/SlideMigrator", GetHost(), Properties.Settings.Default.WcfServicePort);
             ISlideMigrator client = new SlideMigratorClient(remoteAddress);
-            ((IAuthentication)client).Login(Program.m_UserName, Program.m_Password);
+            client.Login(Program.m_UserName, Program.m_Password);
             return client;
         }
 
@@ -60,7 +60,7 @@ namespace DSStore.RemoteManager
             // "Console" names a client endpoint in the config file. Server output is passed to
             // action through the callback context.
             IConsole client = new ConsoleClient(new InstanceContext(new ConsoleCallback(action)), "Console", remoteAddress);
-            ((IAuthentication)client).Login(Program.m_UserName, Program.m_Password);
+            client.Login(Program.m_UserName, Program.m_Password);
             return client;
         }
 

@@ -36,7 +36,7 @@ namespace DSStore.RemoteManager
 
         public void Login(string userName, string password)
         {
-            ((IAuthentication)Channel).Login(userName, password);
+            Channel.Login(userName, password);
         }
 
         #endregion

@@ -40,7 +40,7 @@ namespace DSStore.RemoteManager
 
         public void Login(string userName, string password)
         {
-            ((IAuthentication)Channel).Login(userName, password);
+            Channel.Login(userName, password);
         }
 
         #endregion
@@ -53,7 +53,7 @@ namespace DSStore.RemoteManager
         /// </summary>
         public void DirectorySecurity(string dir)
         {
-            ((ISecurity)Channel).DirectorySecurity(dir);
+            Channel.DirectorySecurity(dir);
         }
 
         #endregion

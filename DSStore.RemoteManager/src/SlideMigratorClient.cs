@@ -83,7 +83,7 @@ namespace DSStore.RemoteManager
         /// </summary>
         public void Login(string userName, string password)
         {
-            ((IAuthentication)Channel).Login(userName, password);
+            Channel.Login(userName, password);
         }
 
         #endregion
@@ -93,7 +93,7 @@ namespace DSStore.RemoteManager
 
         public void DirectorySecurity(string dir)
         {
-            ((ISecurity)Channel).DirectorySecurity(dir);
+            Channel.DirectorySecurity(dir);
         }
 
         #endregion
