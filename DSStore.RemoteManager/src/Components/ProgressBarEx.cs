@@ -13,8 +13,7 @@ namespace DSStore.RemoteManager.Components
             base.WndProc(ref m);
             if (m.Msg == 0xF)
             {
-                string drawText;
-                drawText = string.Format("{0}/{1}",Value, Maximum);
+                string drawText = string.Format("{0}/{1}",Value, Maximum);
                 // Marquee bars have no meaningful count, so nothing is drawn.
                 if (this.Style == ProgressBarStyle.Marquee) return;
                 Graphics g = this.CreateGraphics();
@@ -24,12 +23,9 @@ namespace DSStore.RemoteManager.Components
                 // Text wider than the bar starts at the left edge. Otherwise it is centred, e.g.
                 // bar 200 wide and text 40 wide gives x = 80.
                 if (len.Width > this.Width)
-                    loc = new PointF(0, (float.Parse(this.Height.ToString()) - len.Height) / 2);
+                    loc = new PointF(0, (this.Height - len.Height) / 2);
                 else
-                {
-                    int w = this.Width;
-                    loc = new PointF((float.Parse(w.ToString()) - len.Width) / 2, (float.Parse(this.Height.ToString()) - len.Height) / 2);
-                }
+                    loc = new PointF((this.Width - len.Width) / 2, (this.Height - len.Height) / 2);
                 SolidBrush sb = new SolidBrush(Color.Black);
                 g.DrawString(drawText, f, sb, loc);
                 sb.Dispose();
