@@ -142,11 +142,11 @@ namespace DSStore.RemoteManager
         /// </summary>
         /// <param name="nud">NumericUpDown</param>
         /// <param name="value">值</param>
-        public static void SetMaximun(NumericUpDown nud, int value)
+        public static void SetMaximum(NumericUpDown nud, int value)
         {
             if (nud.InvokeRequired)
             {
-                nud.Invoke(new Action<NumericUpDown, int>(SetMaximun), new object[] { nud, value });
+                nud.Invoke(new Action<NumericUpDown, int>(SetMaximum), new object[] { nud, value });
                 return;
             }
             // Lowering Maximum below the current Value clamps Value down, which raises
@@ -159,11 +159,11 @@ namespace DSStore.RemoteManager
         /// </summary>
         /// <param name="pgb">进度条</param>
         /// <param name="value">值</param>
-        public static void SetMaximun(ProgressBar pgb, int value)
+        public static void SetMaximum(ProgressBar pgb, int value)
         {
             if (pgb.InvokeRequired)
             {
-                pgb.Invoke(new Action<ProgressBar, int>(SetMaximun), new object[] { pgb, value });
+                pgb.Invoke(new Action<ProgressBar, int>(SetMaximum), new object[] { pgb, value });
                 return;
             }
             // Lowering Maximum below the current Value clamps Value to the new maximum.

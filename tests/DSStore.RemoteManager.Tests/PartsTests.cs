@@ -36,7 +36,7 @@ namespace DSStore.RemoteManager.Tests
             });
             ProgressBarEx bar = Ui.Find<ProgressBarEx>(form, "bar");
             TextBox box = Ui.Find<TextBox>(form, "box");
-            Utility.SetMaximun(bar, 200);
+            Utility.SetMaximum(bar, 200);
             Utility.SetValue(bar, 150);
             Utility.SetText(box, "set");
             Utility.SetVisible(bar, false);
