@@ -121,28 +121,28 @@ namespace DSStore.RemoteManager
         /// Drive roots ending in ":\" keep their full text; other entries keep only their last
         /// segment, e.g. "C:\data\slides" becomes "slides". An empty array gives no nodes.
         /// </summary>
-        private TreeNode[] GenerateNodes(string[] strs)
+        private TreeNode[] GenerateNodes(string[] dirs)
         {
-            int count = strs.Length;
-            TreeNode[] childNode = new TreeNode[count];
+            int count = dirs.Length;
+            TreeNode[] childNodes = new TreeNode[count];
             for (int i = 0; i < count; i++)
             {
-                string name = strs[i];
+                string name = dirs[i];
                 if (!name.EndsWith(":\\"))
                 {
                     name = Regex.Match(name, @"[^\\]+$").Value;
                 }
-                childNode[i] = new TreeNode()
+                childNodes[i] = new TreeNode()
                 {
                     Text = name
                 };
             }
-            return childNode;
+            return childNodes;
         }
 
-        private void FillNodes(TreeNode parentNode, TreeNode[] childNode)
+        private void FillNodes(TreeNode parentNode, TreeNode[] childNodes)
         {
-            tvDirectory.BeginInvoke((Action<TreeNode[]>)parentNode.Nodes.AddRange, (object)childNode);
+            tvDirectory.BeginInvoke((Action<TreeNode[]>)parentNode.Nodes.AddRange, (object)childNodes);
         }
 
         public event EventHandler BeginLoad;
