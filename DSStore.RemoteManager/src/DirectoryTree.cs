@@ -91,7 +91,7 @@ namespace DSStore.RemoteManager
             tvDirectory.Invoke((Action)tvDirectory.Nodes.Clear);
             TreeNode rootNode = new TreeNode()
             {
-                Text = DSStore.RemoteManager.Properties.Resources.RootNode_Text
+                Text = Properties.Resources.RootNode_Text
             };
             tvDirectory.BeginInvoke((Action<TreeNode[]>)tvDirectory.Nodes.AddRange, (object)new TreeNode[] { rootNode });
             Action<TreeNode, string> action = new Action<TreeNode, string>(GetListDirectory);

@@ -73,7 +73,7 @@ namespace DSStore.RemoteManager
             Uri uri = new Uri(Program.m_RemoteAddress);
             string endPoint = string.Format(@"{0}://{1}:{2}/DSServer/Service/SlideManager.asmx", uri.Scheme, uri.Host, uri.Port);
 
-            var binding = new System.ServiceModel.BasicHttpBinding("SlideManagerSoap");
+            var binding = new BasicHttpBinding("SlideManagerSoap");
             // The https comparison ignores case. For https, transport security is switched on;
             // otherwise the configured security mode is left as is.
             if (string.Compare(uri.Scheme, "https", true) == 0)
