@@ -39,7 +39,6 @@ namespace DSStore.RemoteManager
         /// </summary>
         public UcBase() : this(null)
         {
-            InitializeComponent();
         }
 
         public UcBase(UcBase preControl)
