@@ -40,9 +40,9 @@ namespace DSStore.RemoteManager
                 MessageBox.Show(Properties.Resources.Dir_Null);
                 return;
             }
-            // The suggested name is the current local time in the form yyyMMddHHmmss. Cancelling
+            // The suggested name is the current local time in the form yyyyMMddHHmmss. Cancelling
             // returns an empty string, which skips creation.
-            string name = Microsoft.VisualBasic.Interaction.InputBox(Properties.Resources.CreateFolder_InputBox_Desc, Properties.Resources.CreateFolder_InputBox_Title, DateTime.Now.ToString("yyyMMddHHmmss"), -1, -1);
+            string name = Microsoft.VisualBasic.Interaction.InputBox(Properties.Resources.CreateFolder_InputBox_Desc, Properties.Resources.CreateFolder_InputBox_Title, DateTime.Now.ToString("yyyyMMddHHmmss"), -1, -1);
             if (!string.IsNullOrEmpty(name))
             {
                 try
