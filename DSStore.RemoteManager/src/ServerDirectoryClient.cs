@@ -23,7 +23,7 @@ namespace DSStore.RemoteManager
         }
 
         /// <summary>
-        /// Factory treats a null or empty return as meaning no folder was created.
+        /// FolderBrowserDlg treats a null or empty return as meaning no folder was created.
         /// </summary>
         public string CreateDir(string parentDir, string dirName)
         {
