@@ -13,13 +13,13 @@ using Xunit;
 namespace DSStore.RemoteManager.Tests
 {
     /// <summary>
-    /// Each job of the remote manager through its own code against the stand-in server.
+    /// The remote manager's calls to the server, through its own code, against the stand-in server.
     /// </summary>
-    public class ServerJobsTests : IClassFixture<ServerFixture>
+    public class ServerTests : IClassFixture<ServerFixture>
     {
         private readonly ServerFixture m_Server;
 
-        public ServerJobsTests(ServerFixture server)
+        public ServerTests(ServerFixture server)
         {
             m_Server = server;
             server.LogIn();
